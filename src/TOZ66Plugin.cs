@@ -8,7 +8,7 @@ using UnityEngine;
 namespace Dorlaren.TOZ66
 {
     [BepInPlugin(PluginInfo.GUID, PluginInfo.NAME, PluginInfo.VERSION)]
-    [BepInDependency("OtherLoader")]
+    [BepInDependency("h3vr.otherloader")]
     public class TOZ66Plugin : BaseUnityPlugin
     {
         /// <summary>
@@ -29,7 +29,7 @@ namespace Dorlaren.TOZ66
         {
             // Patches must be applied before registering assets, so patched game code is in place
             // when the loader builds items.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Dorlaren.TOZ66");
+            new Harmony("Dorlaren.TOZ66").PatchAll(Assembly.GetExecutingAssembly());
 
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Dorlaren.TOZ66", "", "", "toz66", "");
         }
