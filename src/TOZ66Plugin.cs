@@ -15,7 +15,7 @@ namespace Dorlaren.TOZ66
         /// Plugin folder, derived from the executing assembly's location so bundle lookup does not
         /// depend on the game's working directory.
         /// </summary>
-        internal new static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        internal static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
         internal new static BepInEx.Logging.ManualLogSource Logger;
 
